@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
 using System.Web;
 using System.Windows.Forms;
-using JiemaClient;
 using Newtonsoft.Json;
 namespace JiemaClient
 {
